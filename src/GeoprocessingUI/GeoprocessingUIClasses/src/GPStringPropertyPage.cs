@@ -1,0 +1,211 @@
+using ESRI.ArcGIS.Framework;
+using ESRI.ArcGIS.esriSystem;
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace ESRI.ArcGIS.GeoprocessingUI
+{
+	[ComImport]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[Guid("B74458F7-CBEB-4571-98E6-431DD3CB4B6E")]
+	[ClassInterface(ClassInterfaceType.None)]
+	public class GPStringPropertyPageClass : GPStringPropertyPage,ESRI.ArcGIS.Framework.IPropertyPage,ESRI.ArcGIS.Framework.IPropertyPageContext,ESRI.ArcGIS.Framework.IComPropertyPage,ESRI.ArcGIS.Framework.IComPropertyPage2
+	{
+		#region Member Methods
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void SetPageSite([In, MarshalAs(UnmanagedType.Interface)] IPropertyPageSite pPageSite);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Activate([In, ComAliasName("esriFramework.wireHWND")] ref _RemotableHandle hWndParent, [In] ref tagRECT pRect, [In] int bModal);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Deactivate();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void GetPageInfo(out tagPROPPAGEINFO pPageInfo);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void SetObjects([In] uint cObjects, [In, MarshalAs(UnmanagedType.IUnknown)] ref object ppUnk);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Show([In] uint nCmdShow);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Move([In] ref tagRECT pRect);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void IsPageDirty();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Apply();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Help([In, MarshalAs(UnmanagedType.LPWStr)] string pszHelpDir);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void TranslateAccelerator([In] ref tagMSG pMsg);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern int get_Priority();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern bool Applies([In, MarshalAs(UnmanagedType.Struct)] object unkArray);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		public virtual extern object CreateCompatibleObject([In, MarshalAs(UnmanagedType.Struct)] object kind);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void QueryObject([In, MarshalAs(UnmanagedType.Struct)] object theObject);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string GetHelpFile([In] int controlID);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern int GetHelpId([In] int controlID);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Cancel();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void set_Title([In, MarshalAs(UnmanagedType.BStr)]string Title);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_Title();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void set_Priority([In] int Priority);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern int get_Width();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern int get_Height();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void set_PageSite([In, MarshalAs(UnmanagedType.Interface)] IComPropertyPageSite A_1);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern bool get_IsPageDirty();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_HelpFile();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern int get_HelpContextID([In] int controlID);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: ComAliasName("esriSystem.OLE_HANDLE")]
+		public virtual extern int Activate();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void ESRI.ArcGIS.Framework.IComPropertyPage.Deactivate();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern bool Applies([In, MarshalAs(UnmanagedType.Interface)] ISet objects);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void SetObjects([In, MarshalAs(UnmanagedType.Interface)] ISet objects);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Show();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Hide();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IComPropertyPage.Apply();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IComPropertyPage.Cancel();
+
+		extern string IComPropertyPage2.Title
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		extern int IComPropertyPage2.Priority
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In]
+			set;
+		}
+
+		extern int IComPropertyPage2.Width
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		extern int IComPropertyPage2.Height
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		extern IComPropertyPageSite IComPropertyPage2.PageSite
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In, MarshalAs(UnmanagedType.Interface)]
+			set;
+		}
+
+		extern bool IComPropertyPage2.IsPageDirty
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		extern string IComPropertyPage2.HelpFile
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern int IComPropertyPage2.get_HelpContextID([In] int controlID);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: ComAliasName("esriSystem.OLE_HANDLE")]
+		extern int IComPropertyPage2.Activate();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IComPropertyPage2.Deactivate();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern bool IComPropertyPage2.Applies([In, MarshalAs(UnmanagedType.Interface)] ISet objects);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IComPropertyPage2.SetObjects([In, MarshalAs(UnmanagedType.Interface)] ISet objects);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IComPropertyPage2.Show();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IComPropertyPage2.Hide();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IComPropertyPage2.Apply();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IComPropertyPage2.Cancel();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern bool QueryCancel();
+
+		#endregion
+	}
+}
