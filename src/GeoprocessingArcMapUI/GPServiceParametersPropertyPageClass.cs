@@ -6,6 +6,11 @@ namespace ESRI.ArcGIS.GeoprocessingUI
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [CoClass(typeof(GPServiceParametersPropertyPageClass)), Guid("A982DC7B-5EF0-4CA8-91B6-B6FD0086A454")]
+    public interface GPServiceParametersPropertyPage : IPropertyPage, IPropertyPageContext, IComPropertyPage, IComPropertyPage2
+    {
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("A982DC7B-5EF0-4CA8-91B6-B6FD0086A454"), ClassInterface(ClassInterfaceType.None)]
     public class GPServiceParametersPropertyPageClass : GPServiceParametersPropertyPage, IPropertyPage, IPropertyPageContext, IComPropertyPage, IComPropertyPage2
     {
@@ -31,8 +36,14 @@ namespace ESRI.ArcGIS.GeoprocessingUI
         public virtual extern void Help([MarshalAs(UnmanagedType.LPWStr), In] string pszHelpDir);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void TranslateAccelerator([In] ref tagMSG pMsg);
+        public virtual extern int Priority
+        {
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern int get_Priority();
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        [param: In]
+        set;
+        }
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool Applies([In, MarshalAs(UnmanagedType.Struct)] object unkArray);
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -47,24 +58,42 @@ namespace ESRI.ArcGIS.GeoprocessingUI
         public virtual extern int GetHelpId([In] int controlID);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Cancel();
+        public virtual extern string Title
+        {
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_Title([MarshalAs(UnmanagedType.BStr), In] string Title);
+        [param: MarshalAs(UnmanagedType.BStr), In]
+        set;
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern string get_Title();
+        get;
+        }
+        public virtual extern int Width
+        {
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern void set_Priority([In] int Priority);
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern int get_Width();
+        get;
+        }
+        public virtual extern int Height
+        {
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_Height();
+        get;
+        }
+        public virtual extern IComPropertyPageSite PageSite
+        {
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern void set_PageSite([MarshalAs(UnmanagedType.Interface), In] IComPropertyPageSite A_1);
+        [param: MarshalAs(UnmanagedType.Interface), In]
+        set;
+        }
+        extern bool IComPropertyPage.IsPageDirty
+        {
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern bool get_IsPageDirty();
+        get;
+        }
+        public virtual extern string HelpFile
+        {
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_HelpFile();
+        get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         public virtual extern int get_HelpContextID([In] int controlID);
         [MethodImpl(MethodImplOptions.InternalCall)]

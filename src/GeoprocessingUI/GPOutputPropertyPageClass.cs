@@ -5,6 +5,12 @@ using ESRI.ArcGIS.esriSystem;
 
 namespace ESRI.ArcGIS.GeoprocessingUI
 {
+    [CoClass(typeof(GPOutputPropertyPageClass))]
+    [Guid("859B7916-3AB5-4B20-8F67-034B66376AF2")]
+    public interface GPOutputPropertyPage : IPropertyPage, IPropertyPageContext, IComPropertyPage, IComPropertyPage2
+    {
+    }
+
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]

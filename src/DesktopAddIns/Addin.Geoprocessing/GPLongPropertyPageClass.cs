@@ -6,6 +6,12 @@ using ESRI.ArcGIS.esriSystem;
 
 namespace ESRI.ArcGIS.GeoprocessingUI
 {
+    [CoClass(typeof(GPLongPropertyPageClass))]
+    [Guid("75477ADF-94B5-4742-AA14-C45426AFFB4C")]
+    public interface GPLongPropertyPage : IPropertyPage, IPropertyPageContext, IComPropertyPage, IComPropertyPage2
+    {
+    }
+
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
@@ -34,9 +40,16 @@ namespace ESRI.ArcGIS.GeoprocessingUI
         public virtual extern void Help([In][MarshalAs(UnmanagedType.LPWStr)] string pszHelpDir);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void TranslateAccelerator([In] ref tagMSG pMsg);
+        public virtual extern int Priority
+        {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
-        public virtual extern int get_Priority();
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [param: In]
+        set;
+        }
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool Applies([In][MarshalAs(UnmanagedType.Struct)] object unkArray);
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -51,32 +64,49 @@ namespace ESRI.ArcGIS.GeoprocessingUI
         public virtual extern int GetHelpId([In] int controlID);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Cancel();
+        public virtual extern string Title
+        {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
-        public virtual extern void set_Title([In][MarshalAs(UnmanagedType.BStr)] string Title);
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_Title();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern void set_Priority([In] int Priority);
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern int get_Width();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern int get_Height();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern void set_PageSite([In][MarshalAs(UnmanagedType.Interface)] IComPropertyPageSite A_1);
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern bool get_IsPageDirty();
+        [param: In, MarshalAs(UnmanagedType.BStr)]
+        set;
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_HelpFile();
+        get;
+        }
+        public virtual extern int Width
+        {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        get;
+        }
+        public virtual extern int Height
+        {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        get;
+        }
+        public virtual extern IComPropertyPageSite PageSite
+        {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [param: In, MarshalAs(UnmanagedType.Interface)]
+        set;
+        }
+        extern bool IComPropertyPage.IsPageDirty
+        {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        get;
+        }
+        public virtual extern string HelpFile
+        {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         public virtual extern int get_HelpContextID([In] int controlID);

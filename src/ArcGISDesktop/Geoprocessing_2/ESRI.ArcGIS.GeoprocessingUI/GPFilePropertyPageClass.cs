@@ -4,6 +4,12 @@ using System.Runtime.CompilerServices;
 
 namespace ESRI.ArcGIS.GeoprocessingUI
 {
+  [CoClass(typeof(GPFilePropertyPageClass))]
+  [Guid("425D698A-0196-4660-8D95-CA49EE19983B")]
+  public interface GPFilePropertyPage : ESRI.ArcGIS.Framework.IPropertyPage, ESRI.ArcGIS.Framework.IPropertyPageContext, ESRI.ArcGIS.Framework.IComPropertyPage, ESRI.ArcGIS.Framework.IComPropertyPage2
+  {
+  }
+
   [ClassInterface(ClassInterfaceType.None)]
   [Guid("425D698A-0196-4660-8D95-CA49EE19983B")]
   [TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -12,26 +18,50 @@ namespace ESRI.ArcGIS.GeoprocessingUI
   {
     // Methods
 
+    public virtual extern string Title
+    {
     [MethodImpl(MethodImplOptions.InternalCall)]
-    public virtual extern void set_Title([In][MarshalAs(UnmanagedType.BStr)] string Title);
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    [return: MarshalAs(UnmanagedType.BStr)]
-    public virtual extern string get_Title();
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    public virtual extern void set_Priority([In] int Priority);
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    public virtual extern int get_Priority();
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    public virtual extern int get_Width();
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    public virtual extern int get_Height();
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    public virtual extern void set_PageSite([In][MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.Framework.IComPropertyPageSite A_1);
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    public virtual extern bool get_IsPageDirty();
+    [param: In, MarshalAs(UnmanagedType.BStr)]
+    set;
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.BStr)]
-    public virtual extern string get_HelpFile();
+    get;
+    }
+    public virtual extern int Priority
+    {
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [param: In]
+    set;
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    get;
+    }
+    public virtual extern int Width
+    {
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    get;
+    }
+    public virtual extern int Height
+    {
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    get;
+    }
+    public virtual extern ESRI.ArcGIS.Framework.IComPropertyPageSite PageSite
+    {
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [param: In, MarshalAs(UnmanagedType.Interface)]
+    set;
+    }
+    extern bool ESRI.ArcGIS.Framework.IComPropertyPage.IsPageDirty
+    {
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    get;
+    }
+    public virtual extern string HelpFile
+    {
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    get;
+    }
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern int get_HelpContextID([In] int controlID);
     [MethodImpl(MethodImplOptions.InternalCall)]

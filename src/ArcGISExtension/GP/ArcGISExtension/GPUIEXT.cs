@@ -1,13 +1,15 @@
 namespace ESRI.ArcGIS.GeoprocessingUI
 {
-    using ESRI.ArcGIS.ArcCatalog;
     using ESRI.ArcGIS.Framework;
-    using ESRI.ArcGIS.Geodatabase;
-    using ESRI.ArcGIS.Geoprocessing;
     using ESRI.ArcGIS.GeoprocessingUI;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+
+    [CoClass(typeof(GPGenericParameterPropertyPageClass)), Guid("0E5868AC-CF2F-47ED-8552-853D7D37543E")]
+    public interface GPGenericParameterPropertyPage : IPropertyPage, IPropertyPageContext, IComPropertyPage, IComPropertyPage2
+    {
+    }
 
     [ComImport, Guid("0E5868AC-CF2F-47ED-8552-853D7D37543E"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class GPGenericParameterPropertyPageClass : GPGenericParameterPropertyPage, IPropertyPage, IPropertyPageContext, IComPropertyPage, IComPropertyPage2

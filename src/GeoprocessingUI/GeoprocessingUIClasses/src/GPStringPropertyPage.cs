@@ -6,6 +6,12 @@ using System.Runtime.InteropServices;
 
 namespace ESRI.ArcGIS.GeoprocessingUI
 {
+	[CoClass(typeof(GPStringPropertyPageClass))]
+	[Guid("B74458F7-CBEB-4571-98E6-431DD3CB4B6E")]
+	public interface GPStringPropertyPage : ESRI.ArcGIS.Framework.IPropertyPage,ESRI.ArcGIS.Framework.IPropertyPageContext,ESRI.ArcGIS.Framework.IComPropertyPage,ESRI.ArcGIS.Framework.IComPropertyPage2
+	{
+	}
+
 	[ComImport]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("B74458F7-CBEB-4571-98E6-431DD3CB4B6E")]
@@ -47,8 +53,14 @@ namespace ESRI.ArcGIS.GeoprocessingUI
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void TranslateAccelerator([In] ref tagMSG pMsg);
 
+		public virtual extern int Priority
+		{
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern int get_Priority();
+		get;
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[param: In]
+		set;
+		}
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool Applies([In, MarshalAs(UnmanagedType.Struct)] object unkArray);
@@ -70,31 +82,48 @@ namespace ESRI.ArcGIS.GeoprocessingUI
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Cancel();
 
+		public virtual extern string Title
+		{
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern void set_Title([In, MarshalAs(UnmanagedType.BStr)]string Title);
+		[param: In, MarshalAs(UnmanagedType.BStr)]
+		set;
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
-		public virtual extern string get_Title();
+		get;
+		}
 
+		public virtual extern int Width
+		{
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern void set_Priority([In] int Priority);
+		get;
+		}
 
+		public virtual extern int Height
+		{
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern int get_Width();
+		get;
+		}
 
+		public virtual extern IComPropertyPageSite PageSite
+		{
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern int get_Height();
+		[param: In, MarshalAs(UnmanagedType.Interface)]
+		set;
+		}
 
+		extern bool ESRI.ArcGIS.Framework.IComPropertyPage.IsPageDirty
+		{
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern void set_PageSite([In, MarshalAs(UnmanagedType.Interface)] IComPropertyPageSite A_1);
+		get;
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern bool get_IsPageDirty();
-
+		public virtual extern string HelpFile
+		{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
-		public virtual extern string get_HelpFile();
+		get;
+		}
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern int get_HelpContextID([In] int controlID);

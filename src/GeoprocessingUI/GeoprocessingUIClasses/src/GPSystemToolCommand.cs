@@ -1,4 +1,3 @@
-using ESRI.ArcGIS.Geoprocessing;
 using ESRI.ArcGIS.SystemUI;
 using System;
 using System.Runtime.CompilerServices;
@@ -6,6 +5,12 @@ using System.Runtime.InteropServices;
 
 namespace ESRI.ArcGIS.GeoprocessingUI
 {
+	[CoClass(typeof(GPSystemToolCommandClass))]
+	[Guid("80F581B8-FF06-44EE-B6C5-4AC6E5727AC6")]
+	public interface GPSystemToolCommand : ESRI.ArcGIS.SystemUI.ICommand,ESRI.ArcGIS.SystemUI.ICommandSubType
+	{
+	}
+
 	[ComImport]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("80F581B8-FF06-44EE-B6C5-4AC6E5727AC6")]

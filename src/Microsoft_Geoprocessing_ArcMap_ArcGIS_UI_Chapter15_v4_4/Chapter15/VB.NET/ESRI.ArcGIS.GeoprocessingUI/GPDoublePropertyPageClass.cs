@@ -6,6 +6,12 @@ using ESRI.ArcGIS.Framework;
 
 namespace ESRI.ArcGIS.GeoprocessingUI
 {
+	[CoClass(typeof(GPDoublePropertyPageClass))]
+	[Guid("8E55D954-4DCB-4E4E-8743-6D9F5F1FBAF7")]
+	public interface GPDoublePropertyPage : IPropertyPage, IPropertyPageContext, IComPropertyPage, IComPropertyPage2
+	{
+	}
+
 	[ComImport]
 	[Guid("8E55D954-4DCB-4E4E-8743-6D9F5F1FBAF7")]
 	[ClassInterface(ClassInterfaceType.None)]

@@ -6,6 +6,12 @@ using ESRI.ArcGIS.esriSystem;
 namespace ESRI.ArcGIS.GeoprocessingUI
 {
 
+[CoClass(typeof(GPFeatureSetPropertyPageClass))]
+[Guid("C0070E1D-B3BF-4454-8DE5-F4DF37400B11")]
+public interface GPFeatureSetPropertyPage : IPropertyPage, IPropertyPageContext, IComPropertyPage, IComPropertyPage2
+{
+}
+
 [ComImport]
 [Guid("C0070E1D-B3BF-4454-8DE5-F4DF37400B11")]
 [TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -45,9 +51,16 @@ public class GPFeatureSetPropertyPageClass : GPFeatureSetPropertyPage, IProperty
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void TranslateAccelerator([In] ref tagMSG pMsg);
 
+    public virtual extern int Priority
+    {
     [MethodImpl(MethodImplOptions.InternalCall)]
     [SpecialName]
-    public virtual extern int get_Priority();
+    get;
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [param: In]
+    set;
+    }
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern bool Applies([In, MarshalAs(UnmanagedType.Struct)] object unkArray);
@@ -69,39 +82,55 @@ public class GPFeatureSetPropertyPageClass : GPFeatureSetPropertyPage, IProperty
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void Cancel();
 
+    public virtual extern string Title
+    {
     [MethodImpl(MethodImplOptions.InternalCall)]
     [SpecialName]
-    public virtual extern void set_Title([In, MarshalAs(UnmanagedType.BStr)] string Title);
+    [param: In, MarshalAs(UnmanagedType.BStr)]
+    set;
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [SpecialName]
     [return: MarshalAs(UnmanagedType.BStr)]
-    public virtual extern string get_Title();
+    get;
+    }
 
+    public virtual extern int Width
+    {
     [MethodImpl(MethodImplOptions.InternalCall)]
     [SpecialName]
-    public virtual extern void set_Priority([In] int Priority);
+    get;
+    }
 
+    public virtual extern int Height
+    {
     [MethodImpl(MethodImplOptions.InternalCall)]
     [SpecialName]
-    public virtual extern int get_Width();
+    get;
+    }
 
+    public virtual extern IComPropertyPageSite PageSite
+    {
     [MethodImpl(MethodImplOptions.InternalCall)]
     [SpecialName]
-    public virtual extern int get_Height();
+    [param: In, MarshalAs(UnmanagedType.Interface)]
+    set;
+    }
 
+    extern bool IComPropertyPage.IsPageDirty
+    {
     [MethodImpl(MethodImplOptions.InternalCall)]
     [SpecialName]
-    public virtual extern void set_PageSite([In] [MarshalAs(UnmanagedType.Interface)] IComPropertyPageSite A_1);
+    get;
+    }
 
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    [SpecialName]
-    public virtual extern bool get_IsPageDirty();
-
+    public virtual extern string HelpFile
+    {
     [MethodImpl(MethodImplOptions.InternalCall)]
     [SpecialName]
     [return: MarshalAs(UnmanagedType.BStr)]
-    public virtual extern string get_HelpFile();
+    get;
+    }
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [SpecialName]

@@ -7,6 +7,11 @@ namespace ESRI.ArcGIS.GeoprocessingUI
     using System.Runtime.InteropServices;
     using System.Security.Permissions;
 
+    [CoClass(typeof(GPCoverageToolCommandClass)), Guid("7786072B-B366-440A-8B38-0A76F7F45822")]
+    public interface GPCoverageToolCommand : ICommand, ICommandSubType
+    {
+    }
+
     [ComImport, Guid("7786072B-B366-440A-8B38-0A76F7F45822"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class GPCoverageToolCommandClass : GPCoverageToolCommand, ICommand, ICommandSubType
     {

@@ -6,9 +6,13 @@ using System.Runtime.InteropServices.ComTypes;
 using ESRI.ArcGIS.esriSystem;
 using ESRI.ArcGIS.SystemUI;
 using ESRI.ArcGIS.Framework;
-using ESRI.ArcGIS.Geodatabase;
 
 namespace ESRI.ArcGIS.GeoprocessingUI {
+	[CoClass(typeof(ExportScriptToolMenuItemsClass))]
+	[Guid("1A7BFA6B-FF89-4D80-A497-10879598924C")]
+	public interface ExportScriptToolMenuItems : ICommand {
+	}
+
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("1A7BFA6B-FF89-4D80-A497-10879598924C")]
 	[ComImport()]

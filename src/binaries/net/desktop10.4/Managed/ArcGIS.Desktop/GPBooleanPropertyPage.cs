@@ -6,9 +6,14 @@ using System.Runtime.InteropServices.ComTypes;
 using ESRI.ArcGIS.esriSystem;
 using ESRI.ArcGIS.SystemUI;
 using ESRI.ArcGIS.Framework;
-using ESRI.ArcGIS.Geodatabase;
 
 namespace ESRI.ArcGIS.GeoprocessingUI {
+	[CoClass(typeof(GPBooleanPropertyPageClass))]
+	[Guid("18751349-5F89-48A9-B72A-BF3239673EDB")]
+	public interface GPBooleanPropertyPage : IPropertyPage, IPropertyPageContext,
+		IComPropertyPage2, IComPropertyPage {
+	}
+
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("18751349-5F89-48A9-B72A-BF3239673EDB")]
 	[ComImport()]

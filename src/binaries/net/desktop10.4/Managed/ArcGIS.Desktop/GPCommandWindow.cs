@@ -6,9 +6,13 @@ using System.Runtime.InteropServices.ComTypes;
 using ESRI.ArcGIS.esriSystem;
 using ESRI.ArcGIS.SystemUI;
 using ESRI.ArcGIS.Framework;
-using ESRI.ArcGIS.Geodatabase;
 
 namespace ESRI.ArcGIS.GeoprocessingUI {
+	[CoClass(typeof(GPCommandWindowClass))]
+	[Guid("D33798E6-C850-453E-A8B2-9B50095352F6")]
+	public interface GPCommandWindow : IDockableWindowDef, IDockableWindowImageDef {
+	}
+
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("D33798E6-C850-453E-A8B2-9B50095352F6")]
 	[ComImport()]
