@@ -1,4 +1,5 @@
 // Stand-in for ESRI's esriSystem interop types that this library uses, written from how it uses them.
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 namespace ESRI.ArcGIS.esriSystem
@@ -20,5 +21,21 @@ namespace ESRI.ArcGIS.esriSystem
         void Reset();
         [return: MarshalAs(UnmanagedType.IUnknown)]
         object Next();
+    }
+
+    /// <summary>The set of objects that a host hands to a property page.</summary>
+    [ComVisible(true), ClassInterface(ClassInterfaceType.None)]
+    public class SetClass : ISet
+    {
+        private readonly List<object> objects = new List<object>();
+        private int next;
+
+        public void Add(object unk) => objects.Add(unk);
+
+        public int Count => objects.Count;
+
+        public void Reset() => next = 0;
+
+        public object Next() => next < objects.Count ? objects[next++] : null;
     }
 }
