@@ -7,6 +7,7 @@ using ESRI.ArcGIS.SystemUI;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 
 namespace Stubs
@@ -40,7 +41,7 @@ namespace Stubs
         {
             var id = clsid;
             var type = AppDomain.CurrentDomain.GetAssemblies()
-                .SelectMany(a => a.GetTypes())
+                .SelectMany(LoadableTypes)
                 .FirstOrDefault(t => t.IsClass && t.IsImport && t.GUID == id);
             var name = type?.Name.Substring(0, type.Name.Length - (type.Name.EndsWith("Class") ? 5 : 0));
             object served =
@@ -49,6 +50,18 @@ namespace Stubs
                 typeof(IDockableWindowDef).IsAssignableFrom(type) ? new DockableWindow(name) :
                 (object)null;
             return served == null ? IntPtr.Zero : Marshal.GetIUnknownForObject(served);
+        }
+
+        private static IEnumerable<Type> LoadableTypes(Assembly assembly)
+        {
+            try
+            {
+                return assembly.GetTypes();
+            }
+            catch (ReflectionTypeLoadException e)
+            {
+                return e.Types.Where(t => t != null);
+            }
         }
     }
 
